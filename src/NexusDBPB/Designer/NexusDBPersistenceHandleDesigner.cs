@@ -1,0 +1,26 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.Design;
+using Eco.Persistence.Design;
+
+namespace Eco.Persistence.Design
+{
+	public class NexusDBPersistenceHandleDesigner: PersistenceHandleDesigner
+	{
+		static NexusDBPersistenceHandleDesigner()
+		{
+			RegisterConfigurators();
+		}
+
+		private static void RegisterConfigurators()
+		{
+            PersistenceHandleDesigner.RegisterConfigurator(new NexusDBConfigurator());
+		}
+
+		public override void InitializeNewComponent(IDictionary defaultValues)
+		{
+			base.InitializeNewComponent(defaultValues);
+            base.InitializeComponent(new NexusDBConfigurator());
+		}
+	}
+}
