@@ -1,7 +1,5 @@
-using Eco.Persistence.Design;
 using System.ComponentModel;
 using Eco.Persistence.Configuration;
-using Eco.Persistence;
 
 namespace Eco.Persistence.Design
 {
